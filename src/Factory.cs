@@ -1,0 +1,7 @@
+namespace ImageManager
+{
+    public class Factory : IFactory
+    {
+        public IImagePersister CreateImagePersister() => new ImagePersister();
+    }
+}
